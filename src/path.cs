@@ -1,0 +1,3 @@
+using Google.Protobuf.Reflection;
+using global::System;
+using global::System.IO;
