@@ -50,6 +50,41 @@ namespace Hazel
             m_PolicyPath = policyPath;
         }
 
+        /// <summary>
+        /// Adds an agent to the batch and sizes the state and action buffers (one slot per mapped
+        /// joint per agent; agents of one policy share the layout).
+        /// </summary>
+        public void AddAgent(RobotAgent agent)
+        {
+            agent.AttachToBatch(this, m_Agents.Count);
+            m_Agents.Add(agent);
+            m_Count = m_Agents.Count;
+            m_dt = agent.Dt;
+            StateBuffer = new float[m_Count * agent.ActionSize];
+            ActionBuffer = new float[m_Count * agent.ActionSize];
+        }
+
+        /// <summary>
+        /// Starts a new episode: restarts the step count, applies the contract to every agent's
+        /// commands and the active session's custom randomizations to every agent's scene.
+        /// </summary>
+        public void Reset(Hazel.Rpc.SimulationContract contract)
+        {
+            m_StepsSinceLastReset = 0;
+            var session = Hazel.ExternalAgentRegistry.GetNegotiator()?.ActiveSession;
+            for (int i = 0; i < m_Count; i++)
+            {
+                m_Agents[i].CommandManager.ApplyConfig(contract, m_RNG);
+                if (session == null)
+                    continue;
+                foreach (var randomization in session.CustomRandomizations)
+                {
+                    Hazel.Rpc.MdpComponentRegistry.GetRandomization(randomization.Name)?
+                        .Apply(m_Agents[i].m_MujocoScene, randomization.RangeMin, randomization.RangeMax, m_RNG);
+                }
+            }
+        }
+
         // ------------------------------------------------------------------
         // Contract-Driven State Collection
         // ------------------------------------------------------------------
@@ -61,6 +96,7 @@ namespace Hazel
         /// </summary>
         public void CollectState(RobotManager robotManager)
         {
+            m_StepsSinceLastReset++;
             // Hazel-owned negotiated test interface?
             var session = Hazel.ExternalAgentRegistry.GetNegotiator()?.ActiveSession;
             // The negotiated path needs an active session with a non-empty observation layout;

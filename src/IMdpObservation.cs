@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Hazel.Rpc;
 
 namespace Hazel
 {
@@ -35,6 +36,6 @@ namespace Hazel
 		/// <summary>
 		/// Descriptor exposed to Python for observation metadata.
 		/// </summary>
-		ComponentDescriptor Descriptor { get; }
+		MdpComponentDescriptor Descriptor { get; }
 	}
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Hazel.Rpc;
 
 namespace Hazel
 {
@@ -24,6 +25,6 @@ namespace Hazel
 		/// <summary>
 		/// Descriptor exposed to Python for reward metadata.
 		/// </summary>
-		ComponentDescriptor Descriptor { get; }
+		MdpComponentDescriptor Descriptor { get; }
 	}
 }

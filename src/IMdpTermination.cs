@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Hazel.Rpc;
 
 namespace Hazel
 {
@@ -29,6 +30,6 @@ namespace Hazel
 		/// <summary>
 		/// Descriptor exposed to Python for termination metadata.
 		/// </summary>
-		ComponentDescriptor Descriptor { get; }
+		MdpComponentDescriptor Descriptor { get; }
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using Hazel.Rpc;
 
 namespace Hazel
 {
@@ -25,6 +26,6 @@ namespace Hazel
 		/// <summary>
 		/// Descriptor exposed to Python for randomization metadata.
 		/// </summary>
-		RandomizationDescriptor Descriptor { get; }
+		MdpRandomizationDescriptor Descriptor { get; }
 	}
 }

@@ -1,4 +1,3 @@
-using Coral.Managed.Interop;
 
 namespace Hazel
 {

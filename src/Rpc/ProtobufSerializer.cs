@@ -669,9 +669,9 @@ public sealed class SiteDescriptor : IMessage<SiteDescriptor>, IMessage, global:
         if (Index != 0u) hash ^= Index.GetHashCode();
         if (Name.Length != 0) hash ^= Name.GetHashCode();
         if (ParentBodyId != 0) hash ^= ParentBodyId.GetHashCode();
-        // MjSXSphere is treated as the unset type. It is never hashed, written or merged, and a
-        // message without field 4 reads back as MjSXSphere.
-        if (Type != MjSiteType.MjSXSphere) hash ^= Type.GetHashCode();
+        // MjSiteUnspecified (0) is treated as the unset type. It is never hashed, written or merged, and a
+        // message without field 4 reads back as MjSiteUnspecified.
+        if (Type != MjSiteType.MjSiteUnspecified) hash ^= Type.GetHashCode();
         if (size_ != null) hash ^= Size.GetHashCode();
         if (pose_ != null) hash ^= Pose.GetHashCode();
         if (_unknownFields != null)
@@ -715,7 +715,7 @@ public sealed class SiteDescriptor : IMessage<SiteDescriptor>, IMessage, global:
             output.WriteInt32(ParentBodyId);
         }
         // Tag 32 is field 4 as a varint, and the enum is sent as its int value.
-        if (Type != MjSiteType.MjSXSphere)
+        if (Type != MjSiteType.MjSiteUnspecified)
         {
             output.WriteRawTag(32);
             output.WriteEnum((int)Type);
@@ -753,7 +753,7 @@ public sealed class SiteDescriptor : IMessage<SiteDescriptor>, IMessage, global:
         {
             size += 1 + pb::CodedOutputStream.ComputeInt32Size(ParentBodyId);
         }
-        if (Type != MjSiteType.MjSXSphere)
+        if (Type != MjSiteType.MjSiteUnspecified)
         {
             // The enum is sized like an int32 varint, so a negative value would take 10 bytes.
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int)Type);
@@ -793,7 +793,7 @@ public sealed class SiteDescriptor : IMessage<SiteDescriptor>, IMessage, global:
         {
             ParentBodyId = other.ParentBodyId;
         }
-        if (other.Type != MjSiteType.MjSXSphere)
+        if (other.Type != MjSiteType.MjSiteUnspecified)
         {
             Type = other.Type;
         }
