@@ -18,7 +18,5 @@ namespace Hazel
 			}
 			ID = hash;
 		}
-
-		public static implicit operator uint(Identifier identifier) => identifier.ID;
 	}
 }
