@@ -4,7 +4,7 @@ using Hazel;
 
 public class RefPoseCalibratorTests
 {
-    static readonly uint DurationId = new Identifier("Duration"), StartId = new Identifier("Start"), HandId = new Identifier("HandTarget");
+    static readonly uint DurationId = new Identifier("Duration").ID, StartId = new Identifier("Start").ID, HandId = new Identifier("HandTarget").ID;
     readonly EngineHost m_Host = EngineHost.Start();
     readonly MujocoScene m_Mj;
     readonly RobotControllerInputs m_Inputs;
