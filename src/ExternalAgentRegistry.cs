@@ -4,22 +4,18 @@ using Hazel.Rpc;
 namespace Hazel
 {
 	/// <summary>
-	/// Where the external trainer meets the RL runtime: holds the host's RobotManager and the task
-	/// negotiator, and collects what the batches publish during a step into the StepResponse the
+	/// Where the external trainer meets the RL runtime: holds the task negotiator over the host's
+	/// RobotManager, and collects what the batches publish during a step into the StepResponse the
 	/// host takes once per step.
 	/// </summary>
 	public static class ExternalAgentRegistry
 	{
-		private static RobotManager s_RobotManager;
 		private static TaskNegotiator s_Negotiator;
 		private static StepResponse s_StepResponse = new StepResponse();
-
-		public static RobotManager RobotManager => s_RobotManager;
 
 		/// <summary>Registers the host's RobotManager; replaces any earlier one and its session.</summary>
 		public static void Register(RobotManager robotManager)
 		{
-			s_RobotManager = robotManager;
 			s_Negotiator = robotManager == null ? null : new TaskNegotiator(robotManager);
 			s_StepResponse = new StepResponse();
 		}

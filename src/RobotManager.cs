@@ -11,9 +11,6 @@ namespace Hazel
 		private readonly Dictionary<string, AgentBatch> m_Batches = new();
 		private readonly List<RobotAgent> m_Agents = new();
 
-		public IReadOnlyCollection<AgentBatch> Batches => m_Batches.Values;
-		public IReadOnlyList<RobotAgent> Agents => m_Agents;
-
 		public AgentBatch AddAgent(RobotAgent agent, string policyName, string policyPath = "")
 		{
 			if (!m_Batches.TryGetValue(policyName, out var batch))
