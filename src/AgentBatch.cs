@@ -65,12 +65,13 @@ namespace Hazel
         }
 
         /// <summary>
-        /// Starts a new episode: restarts the step count, applies the contract to every agent's
+        /// Starts a new episode: restarts the step count, drops the previous actions, applies the contract to every agent's
         /// commands and the active session's custom randomizations to every agent's scene.
         /// </summary>
         public void Reset(Hazel.Rpc.SimulationContract contract)
         {
             m_StepsSinceLastReset = 0;
+            m_PreviousActions = null;
             var session = Hazel.ExternalAgentRegistry.GetNegotiator()?.ActiveSession;
             for (int i = 0; i < m_Count; i++)
             {

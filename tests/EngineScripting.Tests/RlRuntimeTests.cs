@@ -263,14 +263,16 @@ public class RlRuntimeTests
     // ---- job 10: reset ----
 
     [Fact]
-    public void ResetRestartsTheStepCount()
+    public void ResetRestartsTheStepCountAndDropsPreviousActions()
     {
         Build();
         ExternalAgentRegistry.GetNegotiator().Negotiate(Contract(2));
-        Step();
-        Assert.True(Step().Truncated);
+        Step(1f, 0f);
+        Assert.True(Step(2f, 0f).Truncated);
         m_Manager.Reset(new SimulationContract());
-        Assert.False(Step().Truncated);
+        var first = Step(11f, 0f);
+        Assert.False(first.Truncated);
+        Assert.Equal(0f, first.RewardSignals["action_rate"]);
         Assert.True(Step().Truncated);
     }
 
