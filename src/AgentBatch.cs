@@ -65,8 +65,9 @@ namespace Hazel
         }
 
         /// <summary>
-        /// Starts a new episode: restarts the step count, drops the previous actions, applies the contract to every agent's
-        /// commands and the active session's custom randomizations to every agent's scene.
+        /// Starts a new episode: restarts the step count, drops the previous actions, applies the
+        /// contract to every agent's commands and the active session's custom randomizations to
+        /// every agent's scene.
         /// </summary>
         public void Reset(Hazel.Rpc.SimulationContract contract)
         {
