@@ -159,8 +159,11 @@ public class RefPoseCalibrator
 		if (m_RefPelvisBone == null || m_MujocoScene == null || m_PelvisBodyId == uint.MaxValue)
 			return;
 
-		Vector3 worldPosW_Hz = m_RefPelvisBone.Transform.WorldTranslation;
-		Quaternion worldRotW_Hz_Hz = m_RefPelvisBone.Transform.WorldRotationQuat;
+		// The public offsets apply in Hazel world axes; the Euler offset is in degrees, applied Z then Y then X.
+		Vector3 worldPosW_Hz = m_RefPelvisBone.Transform.WorldTranslation + PelvisPositionOffset_Hz;
+		Vector3 e = PelvisRotationOffsetEuler_Hz;
+		Quaternion rotOffset_Hz = HzMath.QuatMultiply(Quaternion.AngleAxis(e.Z, new Vector3(0f, 0f, 1f)), HzMath.QuatMultiply(Quaternion.AngleAxis(e.Y, new Vector3(0f, 1f, 0f)), Quaternion.AngleAxis(e.X, new Vector3(1f, 0f, 0f))));
+		Quaternion worldRotW_Hz_Hz = HzMath.QuatMultiply(rotOffset_Hz, m_RefPelvisBone.Transform.WorldRotationQuat);
 
 		// Transform Hazel World -> MuJoCo World
 		Quaternion axisRot = m_MujocoScene.GetAxisHzToMj();

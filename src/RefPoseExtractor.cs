@@ -196,10 +196,11 @@ public class RefPoseExtractor
         // from origin.
         data.PrevQuatW_Hz = data.QuatW_Hz;
 
-        // Capture the initial local rotation (relative to the parent) for non-free bones.
-        if (!data.IsFreeJoint)
+        // Capture the initial local rotation (relative to the parent) for configured joint bones,
+        // free or not.
+        if (isActuated)
         {
-            // Free joints, and bones without a parent, keep an identity initial local rotation.
+            // Other bones, and bones without a parent, keep an identity initial local rotation.
             Entity parent = entity.Parent;
             if (parent != null) {
                 Quaternion parentRot = parent.Transform.WorldRotationQuat;

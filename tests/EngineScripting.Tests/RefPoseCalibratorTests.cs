@@ -13,7 +13,8 @@ public class RefPoseCalibratorTests
     readonly RefPoseCalibrator m_Calibrator;
 
     // Robot with a MuJoCo scene (origin at (1,0,2), Hazel Y-up turned to MuJoCo Z-up) and a
-    // RefSkeleton at Y 1 whose CenterPoint is turned 30 degrees about Y and carries a hand.
+    // RefSkeleton at Y 1 whose CenterPoint is turned 30 degrees about Y and carries a hand. The
+    // pelvis offsets move the weld by (0.1, 0, -0.2) and turn it back by 30 degrees about Y.
     public RefPoseCalibratorTests()
     {
         ulong robot = m_Host.CreateEntity("Robot");
@@ -30,7 +31,7 @@ public class RefPoseCalibratorTests
         m_Hand = m_Host.CreateEntity("hand", pelvis, new Vector3(0.3f, 0, 0));
 
         var entity = new Entity(robot);
-        m_Calibrator = new RefPoseCalibrator(new MujocoSceneComponent(entity), new RobotControllerComponent(entity)) { LiftHeight_Hz = 0.15f };
+        m_Calibrator = new RefPoseCalibrator(new MujocoSceneComponent(entity), new RobotControllerComponent(entity)) { LiftHeight_Hz = 0.15f, PelvisPositionOffset_Hz = new Vector3(0.1f, 0, -0.2f), PelvisRotationOffsetEuler_Hz = new Vector3(0, -30, 0) };
     }
 
     [Fact]
@@ -40,12 +41,11 @@ public class RefPoseCalibratorTests
         m_Calibrator.Reset(2f);
 
         AssertNear(new Vector3(0.5f, 1.15f, 0), m_Host.GetLocalTranslation(m_Skeleton));
-        // Pelvis world (0.6, 2.05, 0.2) less the scene origin is (-0.4, 2.05, -1.8); in MuJoCo axes (x, -z, y).
+        // Pelvis world (0.6, 2.05, 0.2) plus the offset less the scene origin is (-0.3, 2.05, -2); in MuJoCo axes (x, -z, y).
         Weld weld = Assert.Single(m_Mj.Welds).Value;
         Assert.Equal(m_PelvisBody, weld.BodyId);
-        AssertNear(new Vector3(-0.4f, 1.8f, 2.05f), weld.Position);
-        Quaternion expected = HzMath.QuatMultiply(Quaternion.AngleAxis(90, new Vector3(0, 0, 1)),
-            HzMath.QuatMultiply(m_Mj.AxisHzToMj, Quaternion.AngleAxis(30, new Vector3(0, 1, 0))));
+        AssertNear(new Vector3(-0.3f, 2f, 2.05f), weld.Position);
+        Quaternion expected = HzMath.QuatMultiply(Quaternion.AngleAxis(90, new Vector3(0, 0, 1)), m_Mj.AxisHzToMj);
         AssertNear(HzMath.QuatApply(expected, new Vector3(1, 2, 3)), HzMath.QuatApply(weld.Rotation, new Vector3(1, 2, 3)));
         Assert.True(weld.HoldPosition);
         Assert.False(m_Mj.ControlledManually);

@@ -26,18 +26,20 @@ public class RefPoseExtractorTests
         var extractor = new RefPoseExtractor(Dt, new Dictionary<string, (string Ch, bool FlipSign)>
         {
             ["knee"] = ("y", false), ["hip"] = ("Z ", true), ["ankle"] = ("x", false),
+            // The pelvis is also the root (a free bone) and reads 0 at its registered pose.
+            ["pelvis"] = ("y", false),
         });
 
         m_Host.SetLocalRotation(bones[0], Rot(0.3f, Y));
         m_Host.SetLocalRotation(bones[1], Rot(0.2f, Z));
         extractor.UpdatePoseData();
-        AssertNear(new[] { 0.3f, -0.2f, 0f }, extractor.GetMotionJointPos(), 1e-4f);
-        AssertNear(new[] { 0.3f / Dt, -0.2f / Dt, 0f }, extractor.GetMotionJointVel(), 1e-2f);
+        AssertNear(new[] { 0.3f, -0.2f, 0f, 0f }, extractor.GetMotionJointPos(), 1e-4f);
+        AssertNear(new[] { 0.3f / Dt, -0.2f / Dt, 0f, 0f }, extractor.GetMotionJointVel(), 1e-2f);
 
         m_Host.SetLocalRotation(bones[0], Rot(0.5f, Y));
         extractor.UpdatePoseData();
-        AssertNear(new[] { 0.5f, -0.2f, 0f }, extractor.GetMotionJointPos(), 1e-4f);
-        AssertNear(new[] { 0.2f / Dt, 0f, 0f }, extractor.GetMotionJointVel(), 1e-2f);
+        AssertNear(new[] { 0.5f, -0.2f, 0f, 0f }, extractor.GetMotionJointPos(), 1e-4f);
+        AssertNear(new[] { 0.2f / Dt, 0f, 0f, 0f }, extractor.GetMotionJointVel(), 1e-2f);
     }
 
     [Fact]
