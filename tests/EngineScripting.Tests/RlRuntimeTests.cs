@@ -74,7 +74,7 @@ public class RlRuntimeTests
 
     float[] VelCommand => m_Agent.CommandManager.GetCommand("vel_command").Values;
 
-    // ---- job 5: velocity commands ----
+    // ---- velocity commands ----
 
     static (float[][] Moving, int Standing) SampleMany(SimulationContract contract)
     {
@@ -143,7 +143,7 @@ public class RlRuntimeTests
         Assert.Null(manager.GetCommand("heading"));
     }
 
-    // ---- job 8: negotiation ----
+    // ---- negotiation ----
 
     [Fact]
     public void ManifestListsTheBuiltinsAndTestComponents()
@@ -209,7 +209,7 @@ public class RlRuntimeTests
         Assert.Equal("velocity_commands", Assert.Single(response.Session.ObservationLayout).Name);
     }
 
-    // ---- job 9: step ----
+    // ---- step ----
 
     [Fact]
     public void StepWithSessionPublishesCommandsActionRateAndTimeoutTruncation()
@@ -260,7 +260,7 @@ public class RlRuntimeTests
         Assert.Empty(response.RewardSignals);
     }
 
-    // ---- job 10: reset ----
+    // ---- reset ----
 
     [Fact]
     public void ResetRestartsTheStepCountAndDropsPreviousActions()
@@ -305,7 +305,7 @@ public class RlRuntimeTests
         Assert.Equal((m_Agent.m_MujocoScene.Entity.ID, 0.1f, 0.7f), RlRuntimeTestRandomization.LastCall);
     }
 
-    // ---- calibration offsets (job 7, needs an agent) ----
+    // ---- calibration offsets (needs an agent) ----
 
     [Fact]
     public void CalculateOffsetsIsSimulatedMinusReferencePerMappedJoint()
