@@ -207,8 +207,7 @@ namespace Hazel
                     if (slot.Offset < 0 || slot.Offset + slot.Size > totalObsSize)
                     {
                         Log.Error($"[AgentBatch] Observation slot '{slot.Name}' offset {slot.Offset} + " +
-                                  $"size {slot.Size} exceeds buffer length {totalObsSize}; skipping",
-                                  Array.Empty<object>());
+                                  $"size {slot.Size} exceeds buffer length {totalObsSize}; skipping");
                         continue;
                     }
                     obsTerm.Compute(mdpContext, slotParams, m_NegotiatedStateBuffer, slot.Offset);
@@ -295,8 +294,7 @@ namespace Hazel
                 if (rewardTerm != null)
                 {
                     session.RewardParams.TryGetValue(termName, out var termParams);
-                    float value = rewardTerm.Compute(evalContext, termParams);
-                    rewardTerms[termName] = value;
+                    rewardTerms[termName] = rewardTerm.Compute(evalContext, termParams);
                 }
             }
 

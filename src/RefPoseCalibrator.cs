@@ -124,7 +124,7 @@ public class RefPoseCalibrator
             m_RobotController.SetInputTrigger(s_MGStartId);
         }
 
-        Log.Info($"[RefPoseCalibrator] Calibration Started. Waiting {(float)duration:F1} seconds for alignment...");
+        Log.Info($"[RefPoseCalibrator] Calibration Started. Waiting {duration:F1} seconds for alignment...");
     }
 
     public bool Update(float dt)

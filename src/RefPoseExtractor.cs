@@ -160,7 +160,7 @@ public class RefPoseExtractor
                              tag.Equals("root", StringComparison.OrdinalIgnoreCase);
 
         // 3. Check if this is our Dataset Anchor Node (World 0,0,0 MuJoCo equivalent)
-        bool isDatasetAnchor = (m_DatasetAnchorId != uint.MaxValue && boneIndex == (uint)m_DatasetAnchorId);
+        bool isDatasetAnchor = (m_DatasetAnchorId != uint.MaxValue && boneIndex == m_DatasetAnchorId);
 
         // 4. If the bone is neither actuated nor special, skip it entirely
         if (!isActuated && !isSpecialBone && !isDatasetAnchor)

@@ -49,7 +49,7 @@ namespace Hazel
 		public static bool operator ==(UUID? a, UUID? b)
 		{
 			if (a.HasValue)
-				return a.Value.Equals((object)b);
+				return a.Value.Equals(b);
 			return !b.HasValue;
 		}
 
