@@ -306,9 +306,8 @@ public class RefPoseExtractor
                         // 3.10 and a current of -3.10, the raw delta of -6.20 wraps to 0.083,
                         // which at dt 0.02 gives 4.16 rad/s.
                         float delta_Hz = jHz - priorPos_Hz;
-                        const float PI = 3.14159265f;
-                        while (delta_Hz >  PI) delta_Hz -= 2 * PI;
-                        while (delta_Hz < -PI) delta_Hz += 2 * PI;
+                        while (delta_Hz >  MathF.PI) delta_Hz -= 2 * MathF.PI;
+                        while (delta_Hz < -MathF.PI) delta_Hz += 2 * MathF.PI;
                         // m_dt must be nonzero, since float division by zero gives infinity or
                         // NaN, not an exception.
                         calcAngVel_Hz = delta_Hz / m_dt;
