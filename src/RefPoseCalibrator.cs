@@ -163,7 +163,7 @@ public class RefPoseCalibrator
 		Vector3 worldPosW_Hz = m_RefPelvisBone.Transform.WorldTranslation + PelvisPositionOffset_Hz;
 		Vector3 e = PelvisRotationOffsetEuler_Hz;
 		Quaternion rotOffset_Hz = HzMath.QuatMultiply(Quaternion.AngleAxis(e.Z, new Vector3(0f, 0f, 1f)), HzMath.QuatMultiply(Quaternion.AngleAxis(e.Y, new Vector3(0f, 1f, 0f)), Quaternion.AngleAxis(e.X, new Vector3(1f, 0f, 0f))));
-		Quaternion worldRotW_Hz_Hz = HzMath.QuatMultiply(rotOffset_Hz, m_RefPelvisBone.Transform.WorldRotationQuat);
+		Quaternion worldRotW_Hz = HzMath.QuatMultiply(rotOffset_Hz, m_RefPelvisBone.Transform.WorldRotationQuat);
 
 		// Transform Hazel World -> MuJoCo World
 		Quaternion axisRot = m_MujocoScene.GetAxisHzToMj();
@@ -171,12 +171,12 @@ public class RefPoseCalibrator
         // The scene translation is removed in Hazel space first, then the result is rotated into
         // MuJoCo axes.
         Vector3 mjPos = HzMath.QuatApply(axisRot, worldPosW_Hz - sceneTranslation);
-        Quaternion mjRot = HzMath.QuatMultiply(axisRot, worldRotW_Hz_Hz);
+        Quaternion mjRot = HzMath.QuatMultiply(axisRot, worldRotW_Hz);
 
-		Quaternion PelvisOffsetEuler = Quaternion.AngleAxis(90f, new Vector3(0f, 0f, 1f));
+		Quaternion pelvisYawOffset = Quaternion.AngleAxis(90f, new Vector3(0f, 0f, 1f));
         // Left-multiplying applies the extra 90° about Z in the MuJoCo world frame, after the axis
         // conversion.
-        mjRot = HzMath.QuatMultiply(PelvisOffsetEuler, mjRot);
+        mjRot = HzMath.QuatMultiply(pelvisYawOffset, mjRot);
 
         // Weld the pelvis hard (holdPos = true) until UnweldPelvis() releases it.
         m_MujocoScene.WeldBody(m_PelvisBodyId, mjPos, mjRot, true);
