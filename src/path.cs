@@ -1,3 +1,0 @@
-using Google.Protobuf.Reflection;
-using global::System;
-using global::System.IO;
